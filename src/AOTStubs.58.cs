@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
     /// member with it.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each method keeps that stub, and so everything its body references, through

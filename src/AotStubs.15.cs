@@ -17,7 +17,7 @@ namespace Ludiq.Generated.Aot
 	/// stripped.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Equality and inequality stubs follow one pattern: the operator is used once as a direct

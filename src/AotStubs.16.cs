@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
     /// the stripper from removing them for lack of callers.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps UnityEngine.Object's inequality operator for graphs that compare this type. The

@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// generic invoker types named in its methods still reach the ahead-of-time compiled build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#pragma warning restore CS0219
 		

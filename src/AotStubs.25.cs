@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
     /// invoker is built with null.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The stubs come in groups of up to three per dialog type: equality, the implicit bool

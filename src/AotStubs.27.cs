@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// them are never read.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The equality, inequality and implicit bool operators are declared on UnityEngine.Object,

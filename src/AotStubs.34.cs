@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot {
     /// removed, and the types and generic instantiations it mentions go with it.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// This is the same three-stub pattern of equality, implicit bool and inequality, repeated
         /// for each buff, symptom and service type that visual scripting may compare. A new type of

@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot {
     /// Preserve attribute on the class and on each method keeps the linker from stripping them.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute()]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// This stub covers the != operator for HUD.MainHatred. The operator is declared on
         /// UnityEngine.Object, so both operands are typed as that base class and not as the

@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
 	/// stub can make the matching visual-script node fail in a player build even though it works in
 	/// the editor.
 	/// </summary>
-	[Preserve] public class AotStubs
+	[Preserve] public partial class AotStubs
 	{
 		/// <summary>
 		/// Stubs for RemoveGasolineInteract's equality operator. Its parameters are typed as

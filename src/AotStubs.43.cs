@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 	using UnityEngine.Scripting;
 	
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// [Preserve] keeps this method even when nothing calls it, and that keeps everything its

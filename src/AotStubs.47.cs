@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// stripped even though nothing else in the project calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Equality, truth-test and inequality are declared on UnityEngine.Object, and components

@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// since nothing in the game calls them directly.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The implicit bool conversion on UnityEngine.Object is declared on that base type, so the

@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 	/// reference. None of them computes anything a caller uses.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every operator stub keeps the same shape. It makes a direct use of the operator, builds

@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// compiled reference to each operator and invoker instantiation the visual graphs use.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub pairs one UI script with one operator, and the method name is only a label.

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// a graph reaches only by reflection.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name carries a game type, but the operator exercised is the one declared on

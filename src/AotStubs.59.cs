@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
 	/// scripts need.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve keeps this method, and through its body the operator and the invoker types it

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// they reference, in the build.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method carries its own Preserve. Without it the stripper could drop the method, and

@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 	/// even though nothing in the game calls it directly.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void UnityAtoms_BaseAtoms_VoidBaseEventReferenceListener_op_Inequality()

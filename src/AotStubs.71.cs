@@ -7,7 +7,7 @@ namespace Ludiq.Generated.Aot
 	/// Without it, members with no caller found by static analysis would be removed. Each method's
 	/// body exists only to reference a member or a generic instantiation.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve] public class AotStubs
+	[UnityEngine.Scripting.Preserve] public partial class AotStubs
 	{
 		/// <summary>
 		/// Method names are the type, an underscore, then the member name. Numeric suffixes

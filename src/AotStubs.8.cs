@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// stubs hold reach the ahead-of-time compiled player. Nothing here is called for its result.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub names one operator that a visual script graph reaches only through reflection.

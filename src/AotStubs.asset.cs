@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// build. The computed values are never read after assignment.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub is named after a game component, yet its body touches only

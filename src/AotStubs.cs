@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// could fail at run time in ahead-of-time builds.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub references one operator with exactly the generic types a graph needs for it.

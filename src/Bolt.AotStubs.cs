@@ -5,7 +5,7 @@ namespace Ludiq.Generated.Aot
 	/// them. Without it, these stubs and the members they name could be dropped from a build.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name records which asset type and member it covers. The locals are typed

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// member and the invoker types that reflection will reach.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every game type here uses the bool conversion it inherits from UnityEngine.Object. So

@@ -15,7 +15,7 @@ namespace Ludiq.Generated.Aot
 	/// the editor.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute()]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The attribute on each method keeps the managed code stripper from removing the stub.

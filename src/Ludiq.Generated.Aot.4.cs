@@ -10,7 +10,7 @@ using UnityEngine.Scripting;
 /// part that differs between stubs of the same shape.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
   [Preserve]
   public static void Undying_GameCharacter_StrongWillSymptomHandler_op_Implicit()

@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 	/// of them is meant to run, and Preserve keeps the stripper from removing the class itself.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void Undying_Service_LevelService_SwitchToLevel()

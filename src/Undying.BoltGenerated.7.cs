@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 	/// or invoker and throw.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub keeps one member reachable for visual scripts. Although the name carries the

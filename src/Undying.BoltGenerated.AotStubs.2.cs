@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
     /// and everything they exist to reference.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub follows one pattern: a direct use of the engine member, then the matching

@@ -7,7 +7,7 @@ namespace Ludiq.Generated.Aot
 {
 	// Reference this class to preserve the stubs.
 	[Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub here is only ever referenced, never meant to run for its result: the operator
