@@ -153,6 +153,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			UnityEngine.Vector3 a = default(UnityEngine.Vector3);
+			UnityEngine.Vector3 retVal = -a;
 			var __op = new Ludiq.StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default(System.Reflection.MethodInfo));
 			__op.Invoke(null, a);
 			__op.Invoke(null);

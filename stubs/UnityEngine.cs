@@ -153,6 +153,7 @@ namespace UnityEngine
 		public static bool operator !=(Vector3 lhs, Vector3 rhs) => default;
 		public static Vector3 operator +(Vector3 a, Vector3 b) => default;
 		public static Vector3 operator -(Vector3 a, Vector3 b) => default;
+		public static Vector3 operator -(Vector3 a) => default;
 		public static Vector3 operator *(Vector3 a, float d) => default;
 		public static Vector3 operator *(float d, Vector3 a) => default;
 		public static Vector3 operator /(Vector3 a, float d) => default;
