@@ -202,6 +202,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			UnityEngine.Vector2 a = default(UnityEngine.Vector2);
+			UnityEngine.Vector2 retVal = -a;
 			var __op = new Ludiq.StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default(System.Reflection.MethodInfo));
 			__op.Invoke(null, a);
 			__op.Invoke(null);

@@ -131,6 +131,7 @@ namespace UnityEngine
 		public static bool operator !=(Vector2 lhs, Vector2 rhs) => default;
 		public static Vector2 operator +(Vector2 a, Vector2 b) => default;
 		public static Vector2 operator -(Vector2 a, Vector2 b) => default;
+		public static Vector2 operator -(Vector2 a) => default;
 		public static Vector2 operator *(Vector2 a, Vector2 b) => default;
 		public static Vector2 operator *(Vector2 a, float d) => default;
 		public static Vector2 operator *(float d, Vector2 a) => default;
