@@ -171,8 +171,8 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Vector4 vector4_1 = default(UnityEngine.Vector4);
 			
-			// Only the invoker instantiation over Vector4 is referenced here. Negation flips the
-			// sign of every component, so (1, -2, 3, 4) becomes (-1, 2, -3, -4).
+			// Negation flips the sign of every component, so (1, -2, 3, 4) becomes (-1, 2, -3, -4).
+			UnityEngine.Vector4 vector4_3 = -vector4_1;
 			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4> aotstub_staticFunctionInvoker_1 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(default(System.Reflection.MethodInfo));
 			aotstub_staticFunctionInvoker_1.Invoke(null, (vector4_1));
 			aotstub_staticFunctionInvoker_1.Invoke(null);

@@ -165,6 +165,7 @@ namespace UnityEngine
 		public static bool operator !=(Vector4 lhs, Vector4 rhs) => default;
 		public static Vector4 operator +(Vector4 a, Vector4 b) => default;
 		public static Vector4 operator -(Vector4 a, Vector4 b) => default;
+		public static Vector4 operator -(Vector4 a) => default;
 		public static Vector4 operator *(Vector4 a, float d) => default;
 		public static Vector4 operator *(float d, Vector4 a) => default;
 		public static Vector4 operator /(Vector4 a, float d) => default;
