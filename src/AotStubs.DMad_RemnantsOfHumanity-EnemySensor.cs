@@ -31,13 +31,13 @@ namespace Ludiq.Generated.Aot
 			// code. Constructing it here puts that instantiation in the build, even though the
 			// MethodInfo passed is null. The type arguments must keep matching the operator's
 			// signature: two UnityEngine.Object operands and a bool result.
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			// This call uses the Invoke overload that takes the target slot followed by each
 			// operand as typed arguments, owner first and then arg0.
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
 			// This call uses the target-only overload. Keeping both calls means both overloads are
 			// referenced.
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -54,9 +54,9 @@ namespace Ludiq.Generated.Aot
 			// This stub has one operand and a bool result, so the invoker is
 			// StaticFunctionInvoker<Object, bool>. That is a different closed generic type from
 			// the one used by the comparison stubs.
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -71,9 +71,9 @@ namespace Ludiq.Generated.Aot
 			// Inequality has the same signature as equality, so the invoker below closes over the
 			// same generic type. The operator reference on this line is what differs.
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -86,9 +86,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -96,9 +96,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -107,9 +107,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -123,9 +123,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -144,9 +144,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -159,9 +159,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -169,9 +169,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -180,9 +180,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -195,9 +195,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -205,9 +205,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -216,9 +216,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -231,9 +231,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -241,9 +241,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -252,9 +252,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -268,9 +268,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -278,9 +278,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -289,9 +289,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -304,9 +304,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -340,9 +340,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -350,9 +350,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -361,9 +361,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -376,9 +376,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -386,9 +386,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -397,9 +397,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -412,9 +412,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -422,9 +422,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -433,9 +433,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -448,9 +448,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -458,9 +458,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -469,9 +469,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -484,9 +484,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -494,9 +494,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -505,9 +505,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -521,9 +521,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -531,9 +531,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -542,9 +542,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -557,9 +557,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -567,9 +567,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -578,9 +578,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -593,9 +593,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -603,9 +603,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -614,9 +614,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -629,9 +629,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -639,9 +639,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -650,9 +650,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -665,9 +665,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -675,9 +675,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -686,9 +686,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -701,9 +701,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -711,9 +711,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -722,9 +722,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -737,9 +737,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -747,9 +747,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -758,9 +758,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance != arg0;
-			var cachedInvoker4281749088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker4281749088.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		/// <summary>
@@ -773,9 +773,9 @@ namespace Ludiq.Generated.Aot
 			var ownerInstance = default(UnityEngine.Object);
 			var arg0 = default(UnityEngine.Object);
 			var result = ownerInstance == arg0;
-			var cachedInvoker8661359645 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
-			cachedInvoker8661359645.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance, arg0);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 
 		[Preserve]
@@ -783,9 +783,9 @@ namespace Ludiq.Generated.Aot
 		{
 			var ownerInstance = default(UnityEngine.Object);
 			var result = (bool) ownerInstance;
-			var cachedInvoker943605032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object), ownerInstance);
-			cachedInvoker943605032.Invoke(default(UnityEngine.Object));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(default(UnityEngine.Object), ownerInstance);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 	}
 }
