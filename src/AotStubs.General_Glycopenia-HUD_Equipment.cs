@@ -31,9 +31,9 @@ namespace Ludiq.Generated.Aot
 			// the ahead-of-time compiler emit native code for that instantiation. Without that, a
 			// graph that needs it at runtime would have no code to run, because such a player
 			// cannot generate code as it goes.
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_120 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_120).Invoke(default(object), arg0);
-			((InvokerBase)delegate_120).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -49,9 +49,9 @@ namespace Ludiq.Generated.Aot
 			// graph comparisons follow the engine's view of whether an object is alive, not plain
 			// reference identity.
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_121 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_121).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_121).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -68,9 +68,9 @@ namespace Ludiq.Generated.Aot
 			// Every component's operators resolve to the same UnityEngine.Object declarations, so
 			// these instantiations repeat from stub to stub. The repetition changes nothing for
 			// the compiler and lets each stub stand on its own.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_128 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_128).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_128).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -81,9 +81,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_129 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_129).Invoke(default(object), arg0);
-			((InvokerBase)delegate_129).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -95,9 +95,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_130 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_130).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_130).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -109,9 +109,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_136 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_136).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_136).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -122,9 +122,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_137 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_137).Invoke(default(object), arg0);
-			((InvokerBase)delegate_137).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -136,9 +136,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_138 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_138).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_138).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -150,9 +150,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_144 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_144).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_144).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_145 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_145).Invoke(default(object), arg0);
-			((InvokerBase)delegate_145).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -177,9 +177,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_146 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_146).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_146).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -191,9 +191,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_152 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_152).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_152).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -204,9 +204,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_153 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_153).Invoke(default(object), arg0);
-			((InvokerBase)delegate_153).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -218,9 +218,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_154 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_154).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_154).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -232,9 +232,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_168 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_168).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_168).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -245,9 +245,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_169 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_169).Invoke(default(object), arg0);
-			((InvokerBase)delegate_169).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -259,9 +259,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_170 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_170).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_170).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -273,9 +273,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_183 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_183).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_183).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -286,9 +286,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_184 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_184).Invoke(default(object), arg0);
-			((InvokerBase)delegate_184).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -300,9 +300,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_185 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_185).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_185).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_191 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_191).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_191).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -327,9 +327,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_192 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_192).Invoke(default(object), arg0);
-			((InvokerBase)delegate_192).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -341,9 +341,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_193 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_193).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_193).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -355,9 +355,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_207 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_207).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_207).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -368,9 +368,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_208 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_208).Invoke(default(object), arg0);
-			((InvokerBase)delegate_208).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -382,9 +382,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_209 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_209).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_209).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -396,9 +396,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_215 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_215).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_215).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -409,9 +409,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_216 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_216).Invoke(default(object), arg0);
-			((InvokerBase)delegate_216).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -423,9 +423,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_217 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_217).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_217).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -437,9 +437,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_224 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_224).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_224).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -450,9 +450,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_225 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_225).Invoke(default(object), arg0);
-			((InvokerBase)delegate_225).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -464,9 +464,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_226 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_226).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_226).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -478,9 +478,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_234 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_234).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_234).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -491,9 +491,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_235 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_235).Invoke(default(object), arg0);
-			((InvokerBase)delegate_235).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -505,9 +505,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_236 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_236).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_236).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -519,9 +519,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_282 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_282).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_282).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -532,9 +532,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_283 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_283).Invoke(default(object), arg0);
-			((InvokerBase)delegate_283).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -546,9 +546,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_284 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_284).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_284).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -560,9 +560,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_242 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_242).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_242).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -573,9 +573,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_243 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_243).Invoke(default(object), arg0);
-			((InvokerBase)delegate_243).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -587,9 +587,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_244 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_244).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_244).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -601,9 +601,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_250 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_250).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_250).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -614,9 +614,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_251 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_251).Invoke(default(object), arg0);
-			((InvokerBase)delegate_251).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -628,9 +628,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_252 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_252).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_252).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -642,9 +642,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_258 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_258).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_258).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -655,9 +655,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_259 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_259).Invoke(default(object), arg0);
-			((InvokerBase)delegate_259).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -669,9 +669,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_260 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_260).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_260).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -683,9 +683,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_290).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_290).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -696,9 +696,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_291 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_291).Invoke(default(object), arg0);
-			((InvokerBase)delegate_291).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -710,9 +710,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_292 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_292).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_292).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -724,9 +724,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_267 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_267).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_267).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -737,9 +737,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_268 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_268).Invoke(default(object), arg0);
-			((InvokerBase)delegate_268).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -751,9 +751,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_269 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_269).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_269).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -765,9 +765,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_248 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_248).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_248).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -778,9 +778,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_249 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_249).Invoke(default(object), arg0);
-			((InvokerBase)delegate_249).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -794,9 +794,9 @@ namespace Ludiq.Generated.Aot
 			_ = arg0 != arg1;
 			// The number in a local's name is only a label. Its reuse from another stub has no
 			// effect, since each local is scoped to its own method.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_250 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_250).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_250).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -808,9 +808,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_273 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_273).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_273).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -821,9 +821,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_274 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_274).Invoke(default(object), arg0);
-			((InvokerBase)delegate_274).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -835,9 +835,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_275 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_275).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_275).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -850,9 +850,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_280 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_280).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_280).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -863,9 +863,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			_ = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> delegate_281 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_281).Invoke(default(object), arg0);
-			((InvokerBase)delegate_281).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -879,9 +879,9 @@ namespace Ludiq.Generated.Aot
 			_ = arg0 != arg1;
 			// This label also appears in another stub; the locals are separate, so nothing is
 			// shared.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_282 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_282).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_282).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 
 		/// <summary>
@@ -893,9 +893,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			_ = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> delegate_316 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			((InvokerBase)delegate_316).Invoke(default(object), arg0, arg1);
-			((InvokerBase)delegate_316).Invoke(default(object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			((InvokerBase)invoker).Invoke(default(object), arg0, arg1);
+			((InvokerBase)invoker).Invoke(default(object));
 		}
 	}
 }
