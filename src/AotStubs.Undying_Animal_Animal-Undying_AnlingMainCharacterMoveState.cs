@@ -35,12 +35,12 @@ namespace Ludiq.Generated.Aot
 			// The last type argument is the result type, so this closed generic matches an
 			// operator taking one UnityEngine.Object and returning bool. A closed generic with any
 			// other arguments is a separate type and would need its own stub.
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			// Passing the operand as its own argument references this call form of Invoke.
-			temp02.Invoke(default, a);
+			invoker.Invoke(default, a);
 			// A call with only the first argument references a second form of Invoke, so both
 			// forms are present in the build.
-			temp02.Invoke(default);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -61,9 +61,9 @@ namespace Ludiq.Generated.Aot
 			o = a != b;
 			// This uses the same three type arguments as the equality stubs, so == and != share
 			// one closed invoker type.
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -79,9 +79,9 @@ namespace Ludiq.Generated.Aot
 			// Both operands are default, so o is true. Only the operator being referenced matters,
 			// not the result.
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -94,9 +94,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -106,9 +106,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -118,9 +118,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -145,9 +145,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Ludiq.Generated.Aot
 			// With both sides null, Unity's == returns true, the same as it would for two
 			// destroyed objects.
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -176,9 +176,9 @@ namespace Ludiq.Generated.Aot
 			// If a held a destroyed object instead of null, this would still give false, because
 			// Unity's truth test checks the native side as well as the reference.
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -188,9 +188,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -200,9 +200,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -211,9 +211,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -223,9 +223,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -239,9 +239,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -252,9 +252,9 @@ namespace Ludiq.Generated.Aot
 			o = (bool)a;
 			// A one-input invoker serves the truth test. Using the two-input form here would not
 			// match a single-operand operator.
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -267,9 +267,9 @@ namespace Ludiq.Generated.Aot
 			// The closed type here is identical to the equality stub's, so removing every
 			// inequality stub would still leave this invoker type referenced by the equality
 			// stubs.
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -279,9 +279,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -290,9 +290,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -302,9 +302,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -337,9 +337,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -353,9 +353,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -366,9 +366,9 @@ namespace Ludiq.Generated.Aot
 			// The cast is explicit in source even though the operator is implicit. The explicit
 			// cast still binds to the same implicit bool conversion.
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -378,9 +378,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -390,9 +390,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -401,9 +401,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -413,9 +413,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -425,9 +425,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -436,9 +436,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -448,9 +448,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -460,9 +460,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -471,9 +471,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -483,9 +483,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -495,9 +495,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -506,9 +506,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -518,9 +518,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -530,9 +530,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -541,9 +541,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -553,9 +553,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -565,9 +565,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -576,9 +576,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -588,9 +588,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -600,9 +600,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -611,9 +611,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -623,9 +623,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -635,9 +635,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -646,9 +646,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -658,9 +658,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -670,9 +670,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -681,9 +681,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -693,9 +693,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -705,9 +705,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -716,9 +716,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -728,9 +728,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -740,9 +740,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -751,9 +751,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 		
 		[Preserve]
@@ -763,9 +763,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a != b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -779,9 +779,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool o;
 			o = a == b;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a, b);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 		
 		/// <summary>
@@ -794,9 +794,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default;
 			bool o;
 			o = (bool)a;
-			var temp02 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			temp02.Invoke(default, a);
-			temp02.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 	}
 }
