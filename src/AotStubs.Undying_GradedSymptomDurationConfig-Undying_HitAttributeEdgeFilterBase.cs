@@ -13,18 +13,18 @@ namespace Ludiq.Generated.Aot
 			// The operand is typed as UnityEngine.Object, so this cast binds to the base class's
 			// implicit bool conversion. That conversion is false for null and for destroyed
 			// objects, not only for null references.
-			UnityEngine.Object _Undying_GradedSymptomDurationConfig_op_Implicit_0 = default(UnityEngine.Object); var _Undying_GradedSymptomDurationConfig_op_Implicit_1 = (System.Boolean)_Undying_GradedSymptomDurationConfig_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
 			// Constructing this generic type with these exact type arguments makes the AOT
 			// compiler emit this instantiation. Code that cannot be JIT-compiled at runtime cannot
 			// create it on demand.
-			var _Undying_GradedSymptomDurationConfig_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// This overload takes the operand, and the next one takes none. Both are referenced so
 			// that neither is stripped from the instantiation.
-			_Undying_GradedSymptomDurationConfig_op_Implicit_2.Invoke(null, _Undying_GradedSymptomDurationConfig_op_Implicit_0);
+			invoker.Invoke(null, operand);
 			// The values passed here are never meaningful. Only the fact that the call appears in
 			// the compiled code matters.
-			_Undying_GradedSymptomDurationConfig_op_Implicit_2.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -36,14 +36,14 @@ namespace Ludiq.Generated.Aot
 		{
 			// Both operands are declared as UnityEngine.Object, so this binds to the base class's
 			// overloaded !=. That operator treats a destroyed object as equal to null.
-			UnityEngine.Object _Undying_GradedSymptomDurationConfig_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_GradedSymptomDurationConfig_op_Inequality_1 = default(UnityEngine.Object); var _Undying_GradedSymptomDurationConfig_op_Inequality_2 = _Undying_GradedSymptomDurationConfig_op_Inequality_0 != _Undying_GradedSymptomDurationConfig_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
 			// The generic argument order must match the operator's parameters followed by its
 			// return type. If the order changes, the instantiation kept here would not be the one
 			// the scripts request.
-			var _Undying_GradedSymptomDurationConfig_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_GradedSymptomDurationConfig_op_Inequality_3.Invoke(null, _Undying_GradedSymptomDurationConfig_op_Inequality_0, _Undying_GradedSymptomDurationConfig_op_Inequality_1);
-			_Undying_GradedSymptomDurationConfig_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -55,14 +55,14 @@ namespace Ludiq.Generated.Aot
 		{
 			// This binds to UnityEngine.Object's == and not to reference equality, because both
 			// locals are statically typed as UnityEngine.Object.
-			UnityEngine.Object _Undying_Graphic_GraphicDebugSystem_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_Graphic_GraphicDebugSystem_op_Equality_1 = default(UnityEngine.Object); var _Undying_Graphic_GraphicDebugSystem_op_Equality_2 = _Undying_Graphic_GraphicDebugSystem_op_Equality_0 == _Undying_Graphic_GraphicDebugSystem_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
 			// The invoker instantiation <Object, Object, bool> is identical in every equality and
 			// inequality stub in this file. Each per-type method still references it, so removing
 			// one type's stubs leaves the others working.
-			var _Undying_Graphic_GraphicDebugSystem_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_Graphic_GraphicDebugSystem_op_Equality_3.Invoke(null, _Undying_Graphic_GraphicDebugSystem_op_Equality_0, _Undying_Graphic_GraphicDebugSystem_op_Equality_1);
-			_Undying_Graphic_GraphicDebugSystem_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -74,11 +74,11 @@ namespace Ludiq.Generated.Aot
 		{
 			// The explicit cast syntax still invokes the implicit operator. No separate explicit
 			// conversion is involved.
-			UnityEngine.Object _Undying_Graphic_GraphicDebugSystem_op_Implicit_0 = default(UnityEngine.Object); var _Undying_Graphic_GraphicDebugSystem_op_Implicit_1 = (System.Boolean)_Undying_Graphic_GraphicDebugSystem_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_Graphic_GraphicDebugSystem_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_Graphic_GraphicDebugSystem_op_Implicit_2.Invoke(null, _Undying_Graphic_GraphicDebugSystem_op_Implicit_0);
-			_Undying_Graphic_GraphicDebugSystem_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -87,11 +87,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Graphic_GraphicDebugSystem_op_Inequality()
 		{
-			UnityEngine.Object _Undying_Graphic_GraphicDebugSystem_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_Graphic_GraphicDebugSystem_op_Inequality_1 = default(UnityEngine.Object); var _Undying_Graphic_GraphicDebugSystem_op_Inequality_2 = _Undying_Graphic_GraphicDebugSystem_op_Inequality_0 != _Undying_Graphic_GraphicDebugSystem_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_Graphic_GraphicDebugSystem_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_Graphic_GraphicDebugSystem_op_Inequality_3.Invoke(null, _Undying_Graphic_GraphicDebugSystem_op_Inequality_0, _Undying_Graphic_GraphicDebugSystem_op_Inequality_1);
-			_Undying_Graphic_GraphicDebugSystem_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -101,11 +101,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GraphicsSettingPage_op_Equality()
 		{
-			UnityEngine.Object _Undying_GraphicsSettingPage_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_GraphicsSettingPage_op_Equality_1 = default(UnityEngine.Object); var _Undying_GraphicsSettingPage_op_Equality_2 = _Undying_GraphicsSettingPage_op_Equality_0 == _Undying_GraphicsSettingPage_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_GraphicsSettingPage_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_GraphicsSettingPage_op_Equality_3.Invoke(null, _Undying_GraphicsSettingPage_op_Equality_0, _Undying_GraphicsSettingPage_op_Equality_1);
-			_Undying_GraphicsSettingPage_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -114,11 +114,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GraphicsSettingPage_op_Implicit()
 		{
-			UnityEngine.Object _Undying_GraphicsSettingPage_op_Implicit_0 = default(UnityEngine.Object); var _Undying_GraphicsSettingPage_op_Implicit_1 = (System.Boolean)_Undying_GraphicsSettingPage_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_GraphicsSettingPage_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_GraphicsSettingPage_op_Implicit_2.Invoke(null, _Undying_GraphicsSettingPage_op_Implicit_0);
-			_Undying_GraphicsSettingPage_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -127,11 +127,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GraphicsSettingPage_op_Inequality()
 		{
-			UnityEngine.Object _Undying_GraphicsSettingPage_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_GraphicsSettingPage_op_Inequality_1 = default(UnityEngine.Object); var _Undying_GraphicsSettingPage_op_Inequality_2 = _Undying_GraphicsSettingPage_op_Inequality_0 != _Undying_GraphicsSettingPage_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_GraphicsSettingPage_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_GraphicsSettingPage_op_Inequality_3.Invoke(null, _Undying_GraphicsSettingPage_op_Inequality_0, _Undying_GraphicsSettingPage_op_Inequality_1);
-			_Undying_GraphicsSettingPage_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -140,11 +140,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GunAimLookController_op_Equality()
 		{
-			UnityEngine.Object _Undying_GunAimLookController_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_GunAimLookController_op_Equality_1 = default(UnityEngine.Object); var _Undying_GunAimLookController_op_Equality_2 = _Undying_GunAimLookController_op_Equality_0 == _Undying_GunAimLookController_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_GunAimLookController_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_GunAimLookController_op_Equality_3.Invoke(null, _Undying_GunAimLookController_op_Equality_0, _Undying_GunAimLookController_op_Equality_1);
-			_Undying_GunAimLookController_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -153,11 +153,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GunAimLookController_op_Implicit()
 		{
-			UnityEngine.Object _Undying_GunAimLookController_op_Implicit_0 = default(UnityEngine.Object); var _Undying_GunAimLookController_op_Implicit_1 = (System.Boolean)_Undying_GunAimLookController_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_GunAimLookController_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_GunAimLookController_op_Implicit_2.Invoke(null, _Undying_GunAimLookController_op_Implicit_0);
-			_Undying_GunAimLookController_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -166,11 +166,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_GunAimLookController_op_Inequality()
 		{
-			UnityEngine.Object _Undying_GunAimLookController_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_GunAimLookController_op_Inequality_1 = default(UnityEngine.Object); var _Undying_GunAimLookController_op_Inequality_2 = _Undying_GunAimLookController_op_Inequality_0 != _Undying_GunAimLookController_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_GunAimLookController_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_GunAimLookController_op_Inequality_3.Invoke(null, _Undying_GunAimLookController_op_Inequality_0, _Undying_GunAimLookController_op_Inequality_1);
-			_Undying_GunAimLookController_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -179,11 +179,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostBehaviour_op_Equality()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostBehaviour_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HalloweenGhostBehaviour_op_Equality_1 = default(UnityEngine.Object); var _Undying_HalloweenGhostBehaviour_op_Equality_2 = _Undying_HalloweenGhostBehaviour_op_Equality_0 == _Undying_HalloweenGhostBehaviour_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HalloweenGhostBehaviour_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostBehaviour_op_Equality_3.Invoke(null, _Undying_HalloweenGhostBehaviour_op_Equality_0, _Undying_HalloweenGhostBehaviour_op_Equality_1);
-			_Undying_HalloweenGhostBehaviour_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -192,11 +192,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostBehaviour_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostBehaviour_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HalloweenGhostBehaviour_op_Implicit_1 = (System.Boolean)_Undying_HalloweenGhostBehaviour_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HalloweenGhostBehaviour_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostBehaviour_op_Implicit_2.Invoke(null, _Undying_HalloweenGhostBehaviour_op_Implicit_0);
-			_Undying_HalloweenGhostBehaviour_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -205,11 +205,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostBehaviour_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostBehaviour_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HalloweenGhostBehaviour_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HalloweenGhostBehaviour_op_Inequality_2 = _Undying_HalloweenGhostBehaviour_op_Inequality_0 != _Undying_HalloweenGhostBehaviour_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HalloweenGhostBehaviour_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostBehaviour_op_Inequality_3.Invoke(null, _Undying_HalloweenGhostBehaviour_op_Inequality_0, _Undying_HalloweenGhostBehaviour_op_Inequality_1);
-			_Undying_HalloweenGhostBehaviour_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -218,11 +218,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostControl_op_Equality()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostControl_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HalloweenGhostControl_op_Equality_1 = default(UnityEngine.Object); var _Undying_HalloweenGhostControl_op_Equality_2 = _Undying_HalloweenGhostControl_op_Equality_0 == _Undying_HalloweenGhostControl_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HalloweenGhostControl_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostControl_op_Equality_3.Invoke(null, _Undying_HalloweenGhostControl_op_Equality_0, _Undying_HalloweenGhostControl_op_Equality_1);
-			_Undying_HalloweenGhostControl_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -231,11 +231,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostControl_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostControl_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HalloweenGhostControl_op_Implicit_1 = (System.Boolean)_Undying_HalloweenGhostControl_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HalloweenGhostControl_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostControl_op_Implicit_2.Invoke(null, _Undying_HalloweenGhostControl_op_Implicit_0);
-			_Undying_HalloweenGhostControl_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -244,11 +244,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HalloweenGhostControl_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HalloweenGhostControl_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HalloweenGhostControl_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HalloweenGhostControl_op_Inequality_2 = _Undying_HalloweenGhostControl_op_Inequality_0 != _Undying_HalloweenGhostControl_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HalloweenGhostControl_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HalloweenGhostControl_op_Inequality_3.Invoke(null, _Undying_HalloweenGhostControl_op_Inequality_0, _Undying_HalloweenGhostControl_op_Inequality_1);
-			_Undying_HalloweenGhostControl_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -257,11 +257,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeadInfo_op_Equality()
 		{
-			UnityEngine.Object _Undying_HeadInfo_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HeadInfo_op_Equality_1 = default(UnityEngine.Object); var _Undying_HeadInfo_op_Equality_2 = _Undying_HeadInfo_op_Equality_0 == _Undying_HeadInfo_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HeadInfo_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeadInfo_op_Equality_3.Invoke(null, _Undying_HeadInfo_op_Equality_0, _Undying_HeadInfo_op_Equality_1);
-			_Undying_HeadInfo_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -270,11 +270,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeadInfo_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HeadInfo_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HeadInfo_op_Implicit_1 = (System.Boolean)_Undying_HeadInfo_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HeadInfo_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeadInfo_op_Implicit_2.Invoke(null, _Undying_HeadInfo_op_Implicit_0);
-			_Undying_HeadInfo_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -283,11 +283,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeadInfo_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HeadInfo_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HeadInfo_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HeadInfo_op_Inequality_2 = _Undying_HeadInfo_op_Inequality_0 != _Undying_HeadInfo_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HeadInfo_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeadInfo_op_Inequality_3.Invoke(null, _Undying_HeadInfo_op_Inequality_0, _Undying_HeadInfo_op_Inequality_1);
-			_Undying_HeadInfo_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -296,11 +296,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeartacheState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HeartacheState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HeartacheState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HeartacheState_op_Equality_2 = _Undying_HeartacheState_op_Equality_0 == _Undying_HeartacheState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HeartacheState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeartacheState_op_Equality_3.Invoke(null, _Undying_HeartacheState_op_Equality_0, _Undying_HeartacheState_op_Equality_1);
-			_Undying_HeartacheState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -309,11 +309,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeartacheState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HeartacheState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HeartacheState_op_Implicit_1 = (System.Boolean)_Undying_HeartacheState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HeartacheState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeartacheState_op_Implicit_2.Invoke(null, _Undying_HeartacheState_op_Implicit_0);
-			_Undying_HeartacheState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -322,11 +322,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HeartacheState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HeartacheState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HeartacheState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HeartacheState_op_Inequality_2 = _Undying_HeartacheState_op_Inequality_0 != _Undying_HeartacheState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HeartacheState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HeartacheState_op_Inequality_3.Invoke(null, _Undying_HeartacheState_op_Inequality_0, _Undying_HeartacheState_op_Inequality_1);
-			_Undying_HeartacheState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -335,11 +335,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpCodyPushState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HelpCodyPushState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpCodyPushState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HelpCodyPushState_op_Equality_2 = _Undying_HelpCodyPushState_op_Equality_0 == _Undying_HelpCodyPushState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HelpCodyPushState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpCodyPushState_op_Equality_3.Invoke(null, _Undying_HelpCodyPushState_op_Equality_0, _Undying_HelpCodyPushState_op_Equality_1);
-			_Undying_HelpCodyPushState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -348,11 +348,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpCodyPushState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HelpCodyPushState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HelpCodyPushState_op_Implicit_1 = (System.Boolean)_Undying_HelpCodyPushState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HelpCodyPushState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpCodyPushState_op_Implicit_2.Invoke(null, _Undying_HelpCodyPushState_op_Implicit_0);
-			_Undying_HelpCodyPushState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -361,11 +361,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpCodyPushState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HelpCodyPushState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpCodyPushState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HelpCodyPushState_op_Inequality_2 = _Undying_HelpCodyPushState_op_Inequality_0 != _Undying_HelpCodyPushState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HelpCodyPushState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpCodyPushState_op_Inequality_3.Invoke(null, _Undying_HelpCodyPushState_op_Inequality_0, _Undying_HelpCodyPushState_op_Inequality_1);
-			_Undying_HelpCodyPushState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -377,20 +377,20 @@ namespace Ludiq.Generated.Aot
 		{
 			// Reading the property through a typed local references its getter, so stripping keeps
 			// that getter.
-			var _Undying_HelpDataProvider_LessText_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_LessText_1 = _Undying_HelpDataProvider_LessText_0.LessText;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.LessText;
 			// Assigning the property references its setter. Without this line, a script that only
 			// writes the value would find no setter in the build.
-			_Undying_HelpDataProvider_LessText_0.LessText = default(System.String);
+			instance.LessText = default(System.String);
 
 			// InstancePropertyAccessor<HelpDataProvider, string> is a distinct generic
 			// instantiation. It has to be named here to be compiled ahead of time.
-			var _Undying_HelpDataProvider_LessText_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
 			// GetValue and SetValue are both referenced so that both paths exist in the compiled
 			// instantiation.
-			_Undying_HelpDataProvider_LessText_2.GetValue(_Undying_HelpDataProvider_LessText_0);
+			accessor.GetValue(instance);
 			// The value is passed as object here, but the Single properties below pass a float.
 			// Keep each SetValue argument as generated for its property type.
-			_Undying_HelpDataProvider_LessText_2.SetValue(_Undying_HelpDataProvider_LessText_0, default(System.Object));
+			accessor.SetValue(instance, default(System.Object));
 		}
 
 		/// <summary>
@@ -400,17 +400,17 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpDataProvider_LessWealth()
 		{
-			var _Undying_HelpDataProvider_LessWealth_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_LessWealth_1 = _Undying_HelpDataProvider_LessWealth_0.LessWealth;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.LessWealth;
 			// This reference keeps the setter. The value written is irrelevant.
-			_Undying_HelpDataProvider_LessWealth_0.LessWealth = default(System.Single);
+			instance.LessWealth = default(System.Single);
 
 			// A float value type in the generic arguments needs its own AOT instantiation. It
 			// cannot share the code generated for reference-type arguments.
-			var _Undying_HelpDataProvider_LessWealth_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
-			_Undying_HelpDataProvider_LessWealth_2.GetValue(_Undying_HelpDataProvider_LessWealth_0);
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
+			accessor.GetValue(instance);
 			// The argument is typed as Single, matching the float property, unlike the object
 			// argument used for the string properties.
-			_Undying_HelpDataProvider_LessWealth_2.SetValue(_Undying_HelpDataProvider_LessWealth_0, default(System.Single));
+			accessor.SetValue(instance, default(System.Single));
 		}
 
 		/// <summary>
@@ -421,14 +421,14 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_HelpDataProvider_MuchText()
 		{
 			// References the getter so it survives stripping.
-			var _Undying_HelpDataProvider_MuchText_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_MuchText_1 = _Undying_HelpDataProvider_MuchText_0.MuchText;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.MuchText;
 			// References the setter so it survives stripping.
-			_Undying_HelpDataProvider_MuchText_0.MuchText = default(System.String);
+			instance.MuchText = default(System.String);
 
 			// The string accessor instantiation for this property.
-			var _Undying_HelpDataProvider_MuchText_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
-			_Undying_HelpDataProvider_MuchText_2.GetValue(_Undying_HelpDataProvider_MuchText_0);
-			_Undying_HelpDataProvider_MuchText_2.SetValue(_Undying_HelpDataProvider_MuchText_0, default(System.Object));
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
+			accessor.GetValue(instance);
+			accessor.SetValue(instance, default(System.Object));
 		}
 
 		/// <summary>
@@ -439,13 +439,13 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_HelpDataProvider_MuchWealth()
 		{
 			// References the getter so it survives stripping.
-			var _Undying_HelpDataProvider_MuchWealth_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_MuchWealth_1 = _Undying_HelpDataProvider_MuchWealth_0.MuchWealth;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.MuchWealth;
 			// References the setter so it survives stripping.
-			_Undying_HelpDataProvider_MuchWealth_0.MuchWealth = default(System.Single);
+			instance.MuchWealth = default(System.Single);
 
-			var _Undying_HelpDataProvider_MuchWealth_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
-			_Undying_HelpDataProvider_MuchWealth_2.GetValue(_Undying_HelpDataProvider_MuchWealth_0);
-			_Undying_HelpDataProvider_MuchWealth_2.SetValue(_Undying_HelpDataProvider_MuchWealth_0, default(System.Single));
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
+			accessor.GetValue(instance);
+			accessor.SetValue(instance, default(System.Single));
 		}
 
 		/// <summary>
@@ -455,13 +455,13 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_HelpDataProvider_NormalText()
 		{
 			// References the getter so it survives stripping.
-			var _Undying_HelpDataProvider_NormalText_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_NormalText_1 = _Undying_HelpDataProvider_NormalText_0.NormalText;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.NormalText;
 			// References the setter so it survives stripping.
-			_Undying_HelpDataProvider_NormalText_0.NormalText = default(System.String);
+			instance.NormalText = default(System.String);
 
-			var _Undying_HelpDataProvider_NormalText_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
-			_Undying_HelpDataProvider_NormalText_2.GetValue(_Undying_HelpDataProvider_NormalText_0);
-			_Undying_HelpDataProvider_NormalText_2.SetValue(_Undying_HelpDataProvider_NormalText_0, default(System.Object));
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
+			accessor.GetValue(instance);
+			accessor.SetValue(instance, default(System.Object));
 		}
 
 		/// <summary>
@@ -471,13 +471,13 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_HelpDataProvider_NormalWealth()
 		{
 			// References the getter so it survives stripping.
-			var _Undying_HelpDataProvider_NormalWealth_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_NormalWealth_1 = _Undying_HelpDataProvider_NormalWealth_0.NormalWealth;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.NormalWealth;
 			// References the setter so it survives stripping.
-			_Undying_HelpDataProvider_NormalWealth_0.NormalWealth = default(System.Single);
+			instance.NormalWealth = default(System.Single);
 
-			var _Undying_HelpDataProvider_NormalWealth_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
-			_Undying_HelpDataProvider_NormalWealth_2.GetValue(_Undying_HelpDataProvider_NormalWealth_0);
-			_Undying_HelpDataProvider_NormalWealth_2.SetValue(_Undying_HelpDataProvider_NormalWealth_0, default(System.Single));
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.Single>(null);
+			accessor.GetValue(instance);
+			accessor.SetValue(instance, default(System.Single));
 		}
 
 		/// <summary>
@@ -487,11 +487,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpDataProvider_op_Equality()
 		{
-			UnityEngine.Object _Undying_HelpDataProvider_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpDataProvider_op_Equality_1 = default(UnityEngine.Object); var _Undying_HelpDataProvider_op_Equality_2 = _Undying_HelpDataProvider_op_Equality_0 == _Undying_HelpDataProvider_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HelpDataProvider_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpDataProvider_op_Equality_3.Invoke(null, _Undying_HelpDataProvider_op_Equality_0, _Undying_HelpDataProvider_op_Equality_1);
-			_Undying_HelpDataProvider_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -500,11 +500,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpDataProvider_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HelpDataProvider_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HelpDataProvider_op_Implicit_1 = (System.Boolean)_Undying_HelpDataProvider_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HelpDataProvider_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpDataProvider_op_Implicit_2.Invoke(null, _Undying_HelpDataProvider_op_Implicit_0);
-			_Undying_HelpDataProvider_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -513,11 +513,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpDataProvider_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HelpDataProvider_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpDataProvider_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HelpDataProvider_op_Inequality_2 = _Undying_HelpDataProvider_op_Inequality_0 != _Undying_HelpDataProvider_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HelpDataProvider_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpDataProvider_op_Inequality_3.Invoke(null, _Undying_HelpDataProvider_op_Inequality_0, _Undying_HelpDataProvider_op_Inequality_1);
-			_Undying_HelpDataProvider_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -528,13 +528,13 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_HelpDataProvider_VeryMuchText()
 		{
 			// References the getter so it survives stripping.
-			var _Undying_HelpDataProvider_VeryMuchText_0 = default(global::Undying.HelpDataProvider); var _Undying_HelpDataProvider_VeryMuchText_1 = _Undying_HelpDataProvider_VeryMuchText_0.VeryMuchText;
+			var instance = default(global::Undying.HelpDataProvider); var result = instance.VeryMuchText;
 			// References the setter so it survives stripping.
-			_Undying_HelpDataProvider_VeryMuchText_0.VeryMuchText = default(System.String);
+			instance.VeryMuchText = default(System.String);
 
-			var _Undying_HelpDataProvider_VeryMuchText_2 = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
-			_Undying_HelpDataProvider_VeryMuchText_2.GetValue(_Undying_HelpDataProvider_VeryMuchText_0);
-			_Undying_HelpDataProvider_VeryMuchText_2.SetValue(_Undying_HelpDataProvider_VeryMuchText_0, default(System.Object));
+			var accessor = new InstancePropertyAccessor<global::Undying.HelpDataProvider, System.String>(null);
+			accessor.GetValue(instance);
+			accessor.SetValue(instance, default(System.Object));
 		}
 
 		/// <summary>
@@ -543,11 +543,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerCommandState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HelpPartnerCommandState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpPartnerCommandState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HelpPartnerCommandState_op_Equality_2 = _Undying_HelpPartnerCommandState_op_Equality_0 == _Undying_HelpPartnerCommandState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HelpPartnerCommandState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerCommandState_op_Equality_3.Invoke(null, _Undying_HelpPartnerCommandState_op_Equality_0, _Undying_HelpPartnerCommandState_op_Equality_1);
-			_Undying_HelpPartnerCommandState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -556,11 +556,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerCommandState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HelpPartnerCommandState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HelpPartnerCommandState_op_Implicit_1 = (System.Boolean)_Undying_HelpPartnerCommandState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HelpPartnerCommandState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerCommandState_op_Implicit_2.Invoke(null, _Undying_HelpPartnerCommandState_op_Implicit_0);
-			_Undying_HelpPartnerCommandState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -569,11 +569,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerCommandState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HelpPartnerCommandState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpPartnerCommandState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HelpPartnerCommandState_op_Inequality_2 = _Undying_HelpPartnerCommandState_op_Inequality_0 != _Undying_HelpPartnerCommandState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HelpPartnerCommandState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerCommandState_op_Inequality_3.Invoke(null, _Undying_HelpPartnerCommandState_op_Inequality_0, _Undying_HelpPartnerCommandState_op_Inequality_1);
-			_Undying_HelpPartnerCommandState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -582,11 +582,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerDashMoveState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HelpPartnerDashMoveState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpPartnerDashMoveState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HelpPartnerDashMoveState_op_Equality_2 = _Undying_HelpPartnerDashMoveState_op_Equality_0 == _Undying_HelpPartnerDashMoveState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HelpPartnerDashMoveState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerDashMoveState_op_Equality_3.Invoke(null, _Undying_HelpPartnerDashMoveState_op_Equality_0, _Undying_HelpPartnerDashMoveState_op_Equality_1);
-			_Undying_HelpPartnerDashMoveState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -595,11 +595,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerDashMoveState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HelpPartnerDashMoveState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HelpPartnerDashMoveState_op_Implicit_1 = (System.Boolean)_Undying_HelpPartnerDashMoveState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HelpPartnerDashMoveState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerDashMoveState_op_Implicit_2.Invoke(null, _Undying_HelpPartnerDashMoveState_op_Implicit_0);
-			_Undying_HelpPartnerDashMoveState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -608,11 +608,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HelpPartnerDashMoveState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HelpPartnerDashMoveState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HelpPartnerDashMoveState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HelpPartnerDashMoveState_op_Inequality_2 = _Undying_HelpPartnerDashMoveState_op_Inequality_0 != _Undying_HelpPartnerDashMoveState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HelpPartnerDashMoveState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HelpPartnerDashMoveState_op_Inequality_3.Invoke(null, _Undying_HelpPartnerDashMoveState_op_Inequality_0, _Undying_HelpPartnerDashMoveState_op_Inequality_1);
-			_Undying_HelpPartnerDashMoveState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -621,11 +621,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HerbalTeaConfig_op_Equality()
 		{
-			UnityEngine.Object _Undying_HerbalTeaConfig_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HerbalTeaConfig_op_Equality_1 = default(UnityEngine.Object); var _Undying_HerbalTeaConfig_op_Equality_2 = _Undying_HerbalTeaConfig_op_Equality_0 == _Undying_HerbalTeaConfig_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HerbalTeaConfig_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HerbalTeaConfig_op_Equality_3.Invoke(null, _Undying_HerbalTeaConfig_op_Equality_0, _Undying_HerbalTeaConfig_op_Equality_1);
-			_Undying_HerbalTeaConfig_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -634,11 +634,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HerbalTeaConfig_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HerbalTeaConfig_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HerbalTeaConfig_op_Implicit_1 = (System.Boolean)_Undying_HerbalTeaConfig_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HerbalTeaConfig_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HerbalTeaConfig_op_Implicit_2.Invoke(null, _Undying_HerbalTeaConfig_op_Implicit_0);
-			_Undying_HerbalTeaConfig_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -647,11 +647,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HerbalTeaConfig_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HerbalTeaConfig_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HerbalTeaConfig_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HerbalTeaConfig_op_Inequality_2 = _Undying_HerbalTeaConfig_op_Inequality_0 != _Undying_HerbalTeaConfig_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HerbalTeaConfig_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HerbalTeaConfig_op_Inequality_3.Invoke(null, _Undying_HerbalTeaConfig_op_Inequality_0, _Undying_HerbalTeaConfig_op_Inequality_1);
-			_Undying_HerbalTeaConfig_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -660,11 +660,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HiddenState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HiddenState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HiddenState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HiddenState_op_Equality_2 = _Undying_HiddenState_op_Equality_0 == _Undying_HiddenState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HiddenState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HiddenState_op_Equality_3.Invoke(null, _Undying_HiddenState_op_Equality_0, _Undying_HiddenState_op_Equality_1);
-			_Undying_HiddenState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -673,11 +673,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HiddenState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HiddenState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HiddenState_op_Implicit_1 = (System.Boolean)_Undying_HiddenState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HiddenState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HiddenState_op_Implicit_2.Invoke(null, _Undying_HiddenState_op_Implicit_0);
-			_Undying_HiddenState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -686,11 +686,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HiddenState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HiddenState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HiddenState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HiddenState_op_Inequality_2 = _Undying_HiddenState_op_Inequality_0 != _Undying_HiddenState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HiddenState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HiddenState_op_Inequality_3.Invoke(null, _Undying_HiddenState_op_Inequality_0, _Undying_HiddenState_op_Inequality_1);
-			_Undying_HiddenState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -699,11 +699,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAbortEvaluator_op_Equality()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAbortEvaluator_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideBehindAnlingAbortEvaluator_op_Equality_1 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAbortEvaluator_op_Equality_2 = _Undying_HideBehindAnlingAbortEvaluator_op_Equality_0 == _Undying_HideBehindAnlingAbortEvaluator_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HideBehindAnlingAbortEvaluator_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Equality_3.Invoke(null, _Undying_HideBehindAnlingAbortEvaluator_op_Equality_0, _Undying_HideBehindAnlingAbortEvaluator_op_Equality_1);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -712,11 +712,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAbortEvaluator_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAbortEvaluator_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAbortEvaluator_op_Implicit_1 = (System.Boolean)_Undying_HideBehindAnlingAbortEvaluator_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HideBehindAnlingAbortEvaluator_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Implicit_2.Invoke(null, _Undying_HideBehindAnlingAbortEvaluator_op_Implicit_0);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -725,11 +725,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAbortEvaluator_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_2 = _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_0 != _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Inequality_3.Invoke(null, _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_0, _Undying_HideBehindAnlingAbortEvaluator_op_Inequality_1);
-			_Undying_HideBehindAnlingAbortEvaluator_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -738,11 +738,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAction_op_Equality()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAction_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideBehindAnlingAction_op_Equality_1 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAction_op_Equality_2 = _Undying_HideBehindAnlingAction_op_Equality_0 == _Undying_HideBehindAnlingAction_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HideBehindAnlingAction_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAction_op_Equality_3.Invoke(null, _Undying_HideBehindAnlingAction_op_Equality_0, _Undying_HideBehindAnlingAction_op_Equality_1);
-			_Undying_HideBehindAnlingAction_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -751,11 +751,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAction_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAction_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAction_op_Implicit_1 = (System.Boolean)_Undying_HideBehindAnlingAction_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HideBehindAnlingAction_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAction_op_Implicit_2.Invoke(null, _Undying_HideBehindAnlingAction_op_Implicit_0);
-			_Undying_HideBehindAnlingAction_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -764,11 +764,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideBehindAnlingAction_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HideBehindAnlingAction_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideBehindAnlingAction_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HideBehindAnlingAction_op_Inequality_2 = _Undying_HideBehindAnlingAction_op_Inequality_0 != _Undying_HideBehindAnlingAction_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HideBehindAnlingAction_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideBehindAnlingAction_op_Inequality_3.Invoke(null, _Undying_HideBehindAnlingAction_op_Inequality_0, _Undying_HideBehindAnlingAction_op_Inequality_1);
-			_Undying_HideBehindAnlingAction_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -777,11 +777,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideCommandState_op_Equality()
 		{
-			UnityEngine.Object _Undying_HideCommandState_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideCommandState_op_Equality_1 = default(UnityEngine.Object); var _Undying_HideCommandState_op_Equality_2 = _Undying_HideCommandState_op_Equality_0 == _Undying_HideCommandState_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HideCommandState_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideCommandState_op_Equality_3.Invoke(null, _Undying_HideCommandState_op_Equality_0, _Undying_HideCommandState_op_Equality_1);
-			_Undying_HideCommandState_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -790,11 +790,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideCommandState_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HideCommandState_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HideCommandState_op_Implicit_1 = (System.Boolean)_Undying_HideCommandState_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HideCommandState_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideCommandState_op_Implicit_2.Invoke(null, _Undying_HideCommandState_op_Implicit_0);
-			_Undying_HideCommandState_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -803,11 +803,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HideCommandState_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HideCommandState_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HideCommandState_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HideCommandState_op_Inequality_2 = _Undying_HideCommandState_op_Inequality_0 != _Undying_HideCommandState_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HideCommandState_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HideCommandState_op_Inequality_3.Invoke(null, _Undying_HideCommandState_op_Inequality_0, _Undying_HideCommandState_op_Inequality_1);
-			_Undying_HideCommandState_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -816,11 +816,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HirroCatSystem_op_Equality()
 		{
-			UnityEngine.Object _Undying_HirroCatSystem_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HirroCatSystem_op_Equality_1 = default(UnityEngine.Object); var _Undying_HirroCatSystem_op_Equality_2 = _Undying_HirroCatSystem_op_Equality_0 == _Undying_HirroCatSystem_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HirroCatSystem_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HirroCatSystem_op_Equality_3.Invoke(null, _Undying_HirroCatSystem_op_Equality_0, _Undying_HirroCatSystem_op_Equality_1);
-			_Undying_HirroCatSystem_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -829,11 +829,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HirroCatSystem_op_Implicit()
 		{
-			UnityEngine.Object _Undying_HirroCatSystem_op_Implicit_0 = default(UnityEngine.Object); var _Undying_HirroCatSystem_op_Implicit_1 = (System.Boolean)_Undying_HirroCatSystem_op_Implicit_0;
+			UnityEngine.Object operand = default(UnityEngine.Object); var result = (System.Boolean)operand;
 
-			var _Undying_HirroCatSystem_op_Implicit_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			_Undying_HirroCatSystem_op_Implicit_2.Invoke(null, _Undying_HirroCatSystem_op_Implicit_0);
-			_Undying_HirroCatSystem_op_Implicit_2.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -842,11 +842,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HirroCatSystem_op_Inequality()
 		{
-			UnityEngine.Object _Undying_HirroCatSystem_op_Inequality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HirroCatSystem_op_Inequality_1 = default(UnityEngine.Object); var _Undying_HirroCatSystem_op_Inequality_2 = _Undying_HirroCatSystem_op_Inequality_0 != _Undying_HirroCatSystem_op_Inequality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left != right;
 
-			var _Undying_HirroCatSystem_op_Inequality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HirroCatSystem_op_Inequality_3.Invoke(null, _Undying_HirroCatSystem_op_Inequality_0, _Undying_HirroCatSystem_op_Inequality_1);
-			_Undying_HirroCatSystem_op_Inequality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -856,11 +856,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_HitAttributeEdgeFilterBase_op_Equality()
 		{
-			UnityEngine.Object _Undying_HitAttributeEdgeFilterBase_op_Equality_0 = default(UnityEngine.Object); UnityEngine.Object _Undying_HitAttributeEdgeFilterBase_op_Equality_1 = default(UnityEngine.Object); var _Undying_HitAttributeEdgeFilterBase_op_Equality_2 = _Undying_HitAttributeEdgeFilterBase_op_Equality_0 == _Undying_HitAttributeEdgeFilterBase_op_Equality_1;
+			UnityEngine.Object left = default(UnityEngine.Object); UnityEngine.Object right = default(UnityEngine.Object); var result = left == right;
 
-			var _Undying_HitAttributeEdgeFilterBase_op_Equality_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			_Undying_HitAttributeEdgeFilterBase_op_Equality_3.Invoke(null, _Undying_HitAttributeEdgeFilterBase_op_Equality_0, _Undying_HitAttributeEdgeFilterBase_op_Equality_1);
-			_Undying_HitAttributeEdgeFilterBase_op_Equality_3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 	}
 }
