@@ -25,21 +25,21 @@ namespace Ludiq.Generated.Aot
 		{
 			// A null local is enough, because the method body is never run. Only the compiler
 			// needing a typed operand matters here, not the value.
-			UnityEngine.Object value30 = null;
+			UnityEngine.Object operand = null;
 			// Writing the cast out in source makes the compiler reference the operator, so the
 			// linker treats it as used and keeps it.
-			var value31 = (System.Boolean)value30;
+			var result = (System.Boolean)operand;
 			// The invoker is built with its generic arguments closed over concrete types. Under
 			// ahead-of-time compilation a generic instantiation that never appears in source has
 			// no native code, and calling it at runtime would fail. The argument types must match
 			// the operator's signature exactly: one Object parameter and a Boolean result.
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// Calling Invoke with the typed argument compiles the overload that takes the operand
 			// directly, without boxing.
-			value35.Invoke(null, value30);
+			invoker.Invoke(null, operand);
 			// The argument-less overload is referenced as well, so both call paths the runtime may
 			// pick exist in native form.
-			value35.Invoke(null);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -49,14 +49,14 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RotateRocketControlPanelBehaviour_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// Using the != operator in source keeps the overloaded operator on UnityEngine.Object,
 			// not a plain reference comparison.
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -66,225 +66,225 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RotateRocketControlPanelInteract_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RotateRocketControlPanelInteract_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RotateRocketControlPanelInteract_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RuntimeTickSystem_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RuntimeTickSystem_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_RuntimeTickSystem_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Save_LoadSaveSystem_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Save_LoadSaveSystem_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Save_LoadSaveSystem_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SaveConfirmPage_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SaveConfirmPage_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SaveConfirmPage_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SavePage_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SavePage_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SavePage_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCExitPoint_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCExitPoint_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCExitPoint_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCMark_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCMark_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneNPCMark_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -295,49 +295,49 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneTranslationSystem_AddSceneTranslationHolder()
 		{
-			UnityEngine.GameObject value30 = null;
+			UnityEngine.GameObject arg0 = null;
 			// The direct call ties the stub to the exact method. If its name or parameter list
 			// changes, this stops compiling, and so do the matching invoker's type arguments
 			// below.
-			Undying.SceneTranslationSystem.AddSceneTranslationHolder(value30);
+			Undying.SceneTranslationSystem.AddSceneTranslationHolder(arg0);
 			// The invoker's type argument list must match the method's parameters in order. A
 			// mismatch would compile but would not cover the instantiation the script actually
 			// uses at runtime.
-			var value35 = new StaticActionInvoker<UnityEngine.GameObject>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			var invoker = new StaticActionInvoker<UnityEngine.GameObject>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneTranslationSystem_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneTranslationSystem_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneTranslationSystem_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -347,75 +347,75 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SceneTranslationSystem_RemoveSceneTranslationHolder()
 		{
-			UnityEngine.GameObject value30 = null;
-			Undying.SceneTranslationSystem.RemoveSceneTranslationHolder(value30);
-			var value35 = new StaticActionInvoker<UnityEngine.GameObject>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.GameObject arg0 = null;
+			Undying.SceneTranslationSystem.RemoveSceneTranslationHolder(arg0);
+			var invoker = new StaticActionInvoker<UnityEngine.GameObject>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Screen_End_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Screen_End_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Screen_End_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetect_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetect_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetect_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -428,15 +428,15 @@ namespace Ludiq.Generated.Aot
 		{
 			// Default values give the two parameters their types, a Boolean and the
 			// SearchDetectorUserType enum, in the order the method declares them.
-			System.Boolean value30 = default(System.Boolean);
-			Undying.SearchDetectorUserType value31 = default(Undying.SearchDetectorUserType);
-			((Undying.SearchDetect)null).SetIgnore(value30, value31);
+			System.Boolean arg0 = default(System.Boolean);
+			Undying.SearchDetectorUserType arg1 = default(Undying.SearchDetectorUserType);
+			((Undying.SearchDetect)null).SetIgnore(arg0, arg1);
 			// The instance invoker lists the declaring type first and then the parameter types.
 			// Changing the order would produce a different generic instantiation from the one the
 			// script runtime asks for.
-			var value35 = new InstanceActionInvoker<Undying.SearchDetect, System.Boolean, Undying.SearchDetectorUserType>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			var invoker = new InstanceActionInvoker<Undying.SearchDetect, System.Boolean, Undying.SearchDetectorUserType>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -448,140 +448,140 @@ namespace Ludiq.Generated.Aot
 		{
 			// Reading the property on a null Component exists only so the getter is referenced.
 			// This line would throw if it were ever actually run.
-			var value28 = ((UnityEngine.Component)null).transform;
+			var result = ((UnityEngine.Component)null).transform;
 			// Properties use an accessor instead of an invoker. Its type arguments are the
 			// declaring type and the property type.
-			var value33 = new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.Transform>(null);
+			var accessor = new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.Transform>(null);
 			// Only GetValue is referenced, so only the read path of this property is kept.
-			value33.GetValue(null);
+			accessor.GetValue(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetectSystem_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetectSystem_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchDetectSystem_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchItemDrop_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchItemDrop_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchItemDrop_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchPointLockedContentControl_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchPointLockedContentControl_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchPointLockedContentControl_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTarget_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTarget_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTarget_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -595,41 +595,41 @@ namespace Ludiq.Generated.Aot
 			// The return type, a HashSet of SearchDetect, is part of the generic instantiation. If
 			// the method's return type changes, this type argument has to change with it, or the
 			// runtime lookup will miss this instantiation.
-			var value35 = new InstanceFunctionInvoker<Undying.SearchTargetController, System.Collections.Generic.HashSet<Undying.SearchDetect>>(null);
-			value35.Invoke(null);
-			value35.Invoke(null);
+			var invoker = new InstanceFunctionInvoker<Undying.SearchTargetController, System.Collections.Generic.HashSet<Undying.SearchDetect>>(null);
+			invoker.Invoke(null);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetController_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetController_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetController_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -639,73 +639,73 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetController_transform()
 		{
-			var value28 = ((UnityEngine.Component)null).transform;
-			var value33 = new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.Transform>(null);
-			value33.GetValue(null);
+			var result = ((UnityEngine.Component)null).transform;
+			var accessor = new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.Transform>(null);
+			accessor.GetValue(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetGizmos_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetGizmos_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SearchTargetGizmos_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SeparationTimeStatisticalDataProvider_op_Equality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value32 = value30 == value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left == right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SeparationTimeStatisticalDataProvider_op_Implicit()
 		{
-			UnityEngine.Object value30 = null;
-			var value31 = (System.Boolean)value30;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			UnityEngine.Object operand = null;
+			var result = (System.Boolean)operand;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_SeparationTimeStatisticalDataProvider_op_Inequality()
 		{
-			UnityEngine.Object value30 = null;
-			UnityEngine.Object value31 = null;
-			var value36 = value30 != value31;
-			var value35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = left != right;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -715,11 +715,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Service_AchievementService_TriggerAchievement()
 		{
-			System.String value30 = default(System.String);
-			Undying.Service.AchievementService.TriggerAchievement(value30);
-			var value35 = new StaticActionInvoker<System.String>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			System.String arg0 = default(System.String);
+			Undying.Service.AchievementService.TriggerAchievement(arg0);
+			var invoker = new StaticActionInvoker<System.String>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -729,11 +729,11 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Service_AnlingService_AddBuff2()
 		{
-			System.String value30 = default(System.String);
-			Undying.Service.AnlingService.AddBuff2(value30);
-			var value35 = new StaticFunctionInvoker<System.String, Undying.GameCharacter.Buff.ICharacterBuff>(null);
-			value35.Invoke(null, value30);
-			value35.Invoke(null);
+			System.String arg0 = default(System.String);
+			Undying.Service.AnlingService.AddBuff2(arg0);
+			var invoker = new StaticFunctionInvoker<System.String, Undying.GameCharacter.Buff.ICharacterBuff>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -743,14 +743,14 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Undying_Service_AnlingService_AddEffectBuff()
 		{
-			System.String value30 = default(System.String);
+			System.String arg0 = default(System.String);
 			// Undying.Effect is set with default rather than null. This keeps the line valid
 			// whether Effect is a value type or a reference type.
-			Undying.Effect value31 = default(Undying.Effect);
-			Undying.Service.AnlingService.AddEffectBuff(value30, value31);
-			var value35 = new StaticFunctionInvoker<System.String, Undying.Effect, Undying.GameCharacter.Buff.ICharacterBuff>(null);
-			value35.Invoke(null, value30, value31);
-			value35.Invoke(null);
+			Undying.Effect arg1 = default(Undying.Effect);
+			Undying.Service.AnlingService.AddEffectBuff(arg0, arg1);
+			var invoker = new StaticFunctionInvoker<System.String, Undying.Effect, Undying.GameCharacter.Buff.ICharacterBuff>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 	}
 }
