@@ -22,17 +22,17 @@ namespace Ludiq.Generated.Aot
 			// This cast binds to the implicit bool conversion declared on UnityEngine.Object. It
 			// yields false both for null and for an object Unity has already destroyed, which is
 			// why scripts use it as an "is alive" test.
-			var _1 = (bool)arg0;
+			var result = (bool)arg0;
 			// The invoker is built with a null target member. It exists only so
 			// StaticFunctionInvoker is compiled for an Object-to-bool signature; nothing here
 			// expects it to produce a result.
-			var invoker_505 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Calling Invoke with the full argument list roots the overload that takes typed
 			// arguments, so the AOT compiler sees that instantiation in use.
-			invoker_505.Invoke(null, arg0);
+			invoker.Invoke(null, arg0);
 			// Calling Invoke with only the target reaches a different overload. That overload is
 			// kept as well, so either entry point Bolt picks at run time already has native code.
-			invoker_505.Invoke(null);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -47,13 +47,13 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// This binds to UnityEngine.Object's inequality operator, not plain reference
 			// comparison. A destroyed object compares unequal to a live one and equal to null.
-			var _2 = arg0 != arg1;
+			var result = arg0 != arg1;
 			// The signature has two Object parameters and a bool result. It must match the
 			// operator's declared parameter types, not the game type named in the method, or the
 			// instantiation Bolt asks for at run time would not be the one compiled here.
-			var invoker_511 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_511.Invoke(null, arg0, arg1);
-			invoker_511.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -68,10 +68,10 @@ namespace Ludiq.Generated.Aot
 			// Unity's equality treats a destroyed object as equal to null. For that reason,
 			// scripts comparing traps to null see the same result after destruction as before
 			// assignment.
-			var _5 = arg0 == arg1;
-			var invoker_531 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_531.Invoke(null, arg0, arg1);
-			invoker_531.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -80,10 +80,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			// The same conversion is used for every type in this file. Only the stub name changes,
 			// so renaming a game type means the stub is keyed under a new name.
-			var _7 = (bool)arg0;
-			var invoker_541 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_541.Invoke(null, arg0);
-			invoker_541.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -91,10 +91,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _9 = arg0 != arg1;
-			var invoker_551 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_551.Invoke(null, arg0, arg1);
-			invoker_551.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -104,20 +104,20 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// The local variable names and invoker numbers come from a running counter, not from
 			// meaning. Gaps between them, as here, carry no information.
-			var _529 = arg0 == arg1;
-			var invoker_672 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_672.Invoke(null, arg0, arg1);
-			invoker_672.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TrapBehaviour_Mine_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _531 = (bool)arg0;
-			var invoker_682 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_682.Invoke(null, arg0);
-			invoker_682.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -125,10 +125,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _533 = arg0 != arg1;
-			var invoker_692 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_692.Invoke(null, arg0, arg1);
-			invoker_692.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -138,20 +138,20 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// TrapData goes through the same UnityEngine.Object operators. That follows only from
 			// these stubs compiling against that base type.
-			var _10 = arg0 == arg1;
-			var invoker_574 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_574.Invoke(null, arg0, arg1);
-			invoker_574.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TrapData_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _12 = (bool)arg0;
-			var invoker_584 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_584.Invoke(null, arg0);
-			invoker_584.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -159,10 +159,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _14 = arg0 != arg1;
-			var invoker_594 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_594.Invoke(null, arg0, arg1);
-			invoker_594.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -170,20 +170,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _543 = arg0 == arg1;
-			var invoker_718 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_718.Invoke(null, arg0, arg1);
-			invoker_718.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TreeRootBehaviour_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _545 = (bool)arg0;
-			var invoker_728 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_728.Invoke(null, arg0);
-			invoker_728.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -191,10 +191,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _547 = arg0 != arg1;
-			var invoker_738 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_738.Invoke(null, arg0, arg1);
-			invoker_738.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -202,22 +202,22 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1331 = arg0 == arg1;
+			var result = arg0 == arg1;
 			// The invoker suffixes are not ordered by type name. Do not rely on them to find or
 			// group stubs.
-			var invoker_3992 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_3992.Invoke(null, arg0, arg1);
-			invoker_3992.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TriggerAtk_Explosion_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1333 = (bool)arg0;
-			var invoker_4002 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4002.Invoke(null, arg0);
-			invoker_4002.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -225,10 +225,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1335 = arg0 != arg1;
-			var invoker_4012 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4012.Invoke(null, arg0, arg1);
-			invoker_4012.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -236,20 +236,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1721 = arg0 == arg1;
-			var invoker_4446 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4446.Invoke(null, arg0, arg1);
-			invoker_4446.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TriggerAtk_Single_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1723 = (bool)arg0;
-			var invoker_4456 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4456.Invoke(null, arg0);
-			invoker_4456.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -257,10 +257,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1725 = arg0 != arg1;
-			var invoker_4466 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4466.Invoke(null, arg0, arg1);
-			invoker_4466.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -268,20 +268,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1726 = arg0 == arg1;
-			var invoker_4493 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4493.Invoke(null, arg0, arg1);
-			invoker_4493.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TurnoutBehaviour_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1728 = (bool)arg0;
-			var invoker_4503 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4503.Invoke(null, arg0);
-			invoker_4503.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -289,10 +289,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1730 = arg0 != arg1;
-			var invoker_4513 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4513.Invoke(null, arg0, arg1);
-			invoker_4513.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -300,20 +300,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1733 = arg0 == arg1;
-			var invoker_4540 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4540.Invoke(null, arg0, arg1);
-			invoker_4540.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TwitchDropConfig_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1735 = (bool)arg0;
-			var invoker_4550 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4550.Invoke(null, arg0);
-			invoker_4550.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -321,10 +321,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1737 = arg0 != arg1;
-			var invoker_4560 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4560.Invoke(null, arg0, arg1);
-			invoker_4560.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -336,20 +336,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1739 = arg0 == arg1;
-			var invoker_4587 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4587.Invoke(null, arg0, arg1);
-			invoker_4587.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TwitchDropSharedSecretConfig_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1741 = (bool)arg0;
-			var invoker_4597 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4597.Invoke(null, arg0);
-			invoker_4597.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -357,10 +357,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1743 = arg0 != arg1;
-			var invoker_4607 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4607.Invoke(null, arg0, arg1);
-			invoker_4607.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -368,20 +368,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1745 = arg0 == arg1;
-			var invoker_4634 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4634.Invoke(null, arg0, arg1);
-			invoker_4634.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_TypewriterEffect_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1747 = (bool)arg0;
-			var invoker_4644 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4644.Invoke(null, arg0);
-			invoker_4644.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -389,10 +389,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1749 = arg0 != arg1;
-			var invoker_4654 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4654.Invoke(null, arg0, arg1);
-			invoker_4654.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -415,11 +415,11 @@ namespace Ludiq.Generated.Aot
 			instance.Play(arg0, arg1);
 			// InstanceActionInvoker is used because Play returns nothing. Its type arguments have
 			// to list the declaring type first, then the parameters in order.
-			var invoker_4711 = new InstanceActionInvoker<Undying.TypewriterEffect, System.String, System.Single>(null);
-			invoker_4711.Invoke(instance, arg0, arg1);
+			var invoker = new InstanceActionInvoker<Undying.TypewriterEffect, System.String, System.Single>(null);
+			invoker.Invoke(instance, arg0, arg1);
 			// Invoking with only the instance roots the overload without trailing arguments. This
 			// mirrors the static invokers above.
-			invoker_4711.Invoke(instance);
+			invoker.Invoke(instance);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -427,20 +427,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1823 = arg0 == arg1;
-			var invoker_4820 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4820.Invoke(null, arg0, arg1);
-			invoker_4820.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_AttributeItem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1825 = (bool)arg0;
-			var invoker_4830 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4830.Invoke(null, arg0);
-			invoker_4830.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -448,10 +448,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1827 = arg0 != arg1;
-			var invoker_4840 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4840.Invoke(null, arg0, arg1);
-			invoker_4840.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -459,20 +459,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1829 = arg0 == arg1;
-			var invoker_4867 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4867.Invoke(null, arg0, arg1);
-			invoker_4867.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_BubbleSystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1831 = (bool)arg0;
-			var invoker_4877 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4877.Invoke(null, arg0);
-			invoker_4877.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -480,10 +480,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1833 = arg0 != arg1;
-			var invoker_4887 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4887.Invoke(null, arg0, arg1);
-			invoker_4887.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -491,20 +491,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1835 = arg0 == arg1;
-			var invoker_4914 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4914.Invoke(null, arg0, arg1);
-			invoker_4914.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_Dialog_Mailbox_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1837 = (bool)arg0;
-			var invoker_4924 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4924.Invoke(null, arg0);
-			invoker_4924.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -512,10 +512,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1839 = arg0 != arg1;
-			var invoker_4934 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4934.Invoke(null, arg0, arg1);
-			invoker_4934.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -523,20 +523,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1841 = arg0 == arg1;
-			var invoker_4961 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4961.Invoke(null, arg0, arg1);
-			invoker_4961.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_Dialog_StorageSpot_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1843 = (bool)arg0;
-			var invoker_4971 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_4971.Invoke(null, arg0);
-			invoker_4971.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -544,10 +544,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1845 = arg0 != arg1;
-			var invoker_4981 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_4981.Invoke(null, arg0, arg1);
-			invoker_4981.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -555,20 +555,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1847 = arg0 == arg1;
-			var invoker_5008 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5008.Invoke(null, arg0, arg1);
-			invoker_5008.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_Icon3D_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1849 = (bool)arg0;
-			var invoker_5018 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_5018.Invoke(null, arg0);
-			invoker_5018.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -576,10 +576,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1851 = arg0 != arg1;
-			var invoker_5028 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5028.Invoke(null, arg0, arg1);
-			invoker_5028.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -597,9 +597,9 @@ namespace Ludiq.Generated.Aot
 			// This is an action invoker with one string parameter, matching the member called
 			// above. If the two disagree, the compiled instantiation would not be the one used at
 			// run time.
-			var invoker_5061 = new InstanceActionInvoker<Undying.UI.Icon3D, System.String>(null);
-			invoker_5061.Invoke(instance, arg0);
-			invoker_5061.Invoke(instance);
+			var invoker = new InstanceActionInvoker<Undying.UI.Icon3D, System.String>(null);
+			invoker.Invoke(instance, arg0);
+			invoker.Invoke(instance);
 		}
 		
 		/// <summary>
@@ -611,20 +611,20 @@ namespace Ludiq.Generated.Aot
 		{
 			Undying.UI.Icon3D instance = default(Undying.UI.Icon3D);
 			// Reading the property keeps the getter from being stripped.
-			var _1853 = instance.Sprite;
+			var result = instance.Sprite;
 			// Assigning the property keeps the setter. The value is only the default Sprite, used
 			// to satisfy the type.
 			instance.Sprite = default(UnityEngine.Sprite);
 			// InstancePropertyAccessor takes the declaring type and the property type. Changing
 			// the property's type to anything other than Sprite requires the stub to be
 			// regenerated.
-			var invoker_5106 = new InstancePropertyAccessor<Undying.UI.Icon3D, UnityEngine.Sprite>(null);
+			var accessor = new InstancePropertyAccessor<Undying.UI.Icon3D, UnityEngine.Sprite>(null);
 			// GetValue and SetValue are separate generic paths in the accessor, so both are called
 			// to compile both.
-			invoker_5106.GetValue(instance);
+			accessor.GetValue(instance);
 			// The setter path is exercised with the same typed default. That makes the value
 			// parameter's generic type match exactly.
-			invoker_5106.SetValue(instance, default(UnityEngine.Sprite));
+			accessor.SetValue(instance, default(UnityEngine.Sprite));
 		}
 		
 		/// <summary>
@@ -636,20 +636,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1859 = arg0 == arg1;
-			var invoker_5115 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5115.Invoke(null, arg0, arg1);
-			invoker_5115.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_Icon3DSystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1861 = (bool)arg0;
-			var invoker_5125 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_5125.Invoke(null, arg0);
-			invoker_5125.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -657,10 +657,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1863 = arg0 != arg1;
-			var invoker_5135 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5135.Invoke(null, arg0, arg1);
-			invoker_5135.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -668,20 +668,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1865 = arg0 == arg1;
-			var invoker_5162 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5162.Invoke(null, arg0, arg1);
-			invoker_5162.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_ItemAttributeList_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1867 = (bool)arg0;
-			var invoker_5172 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_5172.Invoke(null, arg0);
-			invoker_5172.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -689,10 +689,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1869 = arg0 != arg1;
-			var invoker_5182 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5182.Invoke(null, arg0, arg1);
-			invoker_5182.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -700,20 +700,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1871 = arg0 == arg1;
-			var invoker_5209 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5209.Invoke(null, arg0, arg1);
-			invoker_5209.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_UISystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1873 = (bool)arg0;
-			var invoker_5219 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_5219.Invoke(null, arg0);
-			invoker_5219.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -721,10 +721,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1875 = arg0 != arg1;
-			var invoker_5229 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5229.Invoke(null, arg0, arg1);
-			invoker_5229.Invoke(null);
+			var result = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -736,20 +736,20 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _1877 = arg0 == arg1;
-			var invoker_5256 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_5256.Invoke(null, arg0, arg1);
-			invoker_5256.Invoke(null);
+			var result = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Undying_UI_Chapter_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _1879 = (bool)arg0;
-			var invoker_5266 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_5266.Invoke(null, arg0);
-			invoker_5266.Invoke(null);
+			var result = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 	}
 }
