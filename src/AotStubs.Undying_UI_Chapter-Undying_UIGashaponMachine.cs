@@ -24,14 +24,14 @@ namespace Ludiq.Generated.Aot
 		{
 			// Operand names mirror the graph's inputs and change nothing in what is kept. Both
 			// start as null.
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
 			// The direct expression compiles to a call to UnityEngine.Object's static
 			// op_Inequality, so the build sees a reference to it and keeps it. The result is
 			// discarded because only the reference counts. This operator treats a destroyed object
 			// as equal to null, so a plain reference comparison would give different answers.
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
 			// Building a StaticFunctionInvoker over exactly these type arguments makes the
 			// ahead-of-time compiler produce code for that closed generic type, which cannot be
@@ -40,26 +40,26 @@ namespace Ludiq.Generated.Aot
 			// parameters and a Boolean result match the signature of UnityEngine.Object's
 			// comparison operators. The two Invoke calls that follow, one with both operands and
 			// one with none, reference both InvokerBase entry points for this instantiation.
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_Confirm_op_Equality()
 		{
-			UnityEngine.Object unityObjectExp = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
 			// Operand order here is the reverse of the inequality stub above, and it is the same
 			// in the expression and in the Invoke call. Both operands are typed
 			// UnityEngine.Object, so either order reaches the same op_Equality.
-			_ = unityObjectExp == fieldExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, unityObjectExp, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -70,38 +70,38 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void Undying_UI_Confirm_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
 			// The explicit cast calls UnityEngine.Object's implicit Boolean operator, the truth
 			// test that yields false for a null or destroyed object. Naming it in code keeps
 			// op_Implicit in the build.
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
 			// This invoker takes two type arguments: one Object parameter and the Boolean result,
 			// matching the single-operand truth test. Invoke gets that one operand and then none,
 			// so both InvokerBase entry points are referenced for this instantiation.
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_Confirm_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
 			// Comparing against a null operand still goes through UnityEngine.Object's overloaded
 			// operator because both variables are typed as UnityEngine.Object. That is what lets a
 			// destroyed object compare equal to null.
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			// The Invoke arguments keep the same order as the expression above, fieldExp then
+			// The Invoke arguments keep the same order as the expression above, operand then
 			// nullObj, so the call lines up with the invoker's parameter order.
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -109,43 +109,43 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UI_CraftRequirePanel_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
 			// Null on the left is fine here. With both operands typed UnityEngine.Object, the
 			// static operator is chosen whichever side holds null, so no instance member is
 			// reached through a null receiver.
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_CraftRequirePanel_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_CraftRequirePanel_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -153,83 +153,83 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UI_ItemInfoPanel_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_ItemInfoPanel_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_ItemInfoPanel_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object globalExp = default;
 
 			// globalExp is just another Object-typed operand. The stub keeps the same
 			// op_Inequality as the other inequality stubs.
-			_ = fieldExp != globalExp;
+			_ = operand != globalExp;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, globalExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, globalExp);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_NodeOperator_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_NodeOperator_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_NodeOperator_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -237,329 +237,329 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UI_SurvivalBook_Col_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_SurvivalBook_Col_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_SurvivalBook_Col_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_TagOption_op_Equality()
 		{
-			UnityEngine.Object unityObjectExp = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = unityObjectExp == fieldExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, unityObjectExp, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_TagOption_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UI_TagOption_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object globalExp = default;
 
-			_ = fieldExp != globalExp;
+			_ = operand != globalExp;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, globalExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, globalExp);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkill_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkill_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkill_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			// nullObject plays the same role as nullObj in the other stubs. The name differs but
 			// the type and the operator reached are the same.
 			UnityEngine.Object nullObject = default;
 
-			_ = fieldExp != nullObject;
+			_ = operand != nullObject;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObject);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObject);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkillOption_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkillOption_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIAdvancedSkillOption_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIBasicSkill_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp == nullObj;
+			_ = operand == nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIBasicSkill_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIBasicSkill_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICameraRegister_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICameraRegister_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICameraRegister_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIComp_TwoText_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIComp_TwoText_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIComp_TwoText_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookConfirmPanel_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookConfirmPanel_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookConfirmPanel_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -567,40 +567,40 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UICookMidPart_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookMidPart_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookMidPart_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -608,40 +608,40 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UICookMidPartWithProgress_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookMidPartWithProgress_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookMidPartWithProgress_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -649,67 +649,67 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UICookTitle_op_Equality()
 		{
 			UnityEngine.Object nullObj = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = nullObj == fieldExp;
+			_ = nullObj == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, nullObj, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, nullObj, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookTitle_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICookTitle_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICostItem_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObject = default;
 
-			_ = fieldExp == nullObject;
+			_ = operand == nullObject;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObject);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObject);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICostItem_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -717,56 +717,56 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UICostItem_op_Inequality()
 		{
 			UnityEngine.Object unityObject = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
 			// The operator and invoker are the same as in the other inequality stubs. Only the
 			// left operand's name and position differ, and the Invoke call follows that order.
-			_ = unityObject != fieldExp;
+			_ = unityObject != operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, unityObject, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, unityObject, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICraftItemCell_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICraftItemCell_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UICraftItemCell_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object globalExp = default;
 
-			_ = fieldExp != globalExp;
+			_ = operand != globalExp;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, globalExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, globalExp);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -776,81 +776,81 @@ namespace Ludiq.Generated.Aot
 			// Equality with the globalExp operand first still reaches the same static op_Equality,
 			// because both sides are typed UnityEngine.Object.
 			UnityEngine.Object globalExp = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = globalExp == fieldExp;
+			_ = globalExp == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, globalExp, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, globalExp, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIEquipSlot_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIEquipSlot_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObj = default;
 
-			_ = fieldExp != nullObj;
+			_ = operand != nullObj;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObj);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObj);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIFrameAnimation_op_Equality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp == unityObjectExp;
+			_ = left == right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIFrameAnimation_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIFrameAnimation_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
-			UnityEngine.Object unityObjectExp = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = fieldExp != unityObjectExp;
+			_ = left != right;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, unityObjectExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, left, right);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
@@ -858,40 +858,40 @@ namespace Ludiq.Generated.Aot
 		public static void Undying_UIGashaponMachine_op_Equality()
 		{
 			UnityEngine.Object globalExp = default;
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = globalExp == fieldExp;
+			_ = globalExp == operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, globalExp, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, globalExp, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIGashaponMachine_op_Implicit()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 
-			_ = (System.Boolean)fieldExp;
+			_ = (System.Boolean)operand;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 		
 		[Preserve]
 		public static void Undying_UIGashaponMachine_op_Inequality()
 		{
-			UnityEngine.Object fieldExp = default;
+			UnityEngine.Object operand = default;
 			UnityEngine.Object nullObject = default;
 
-			_ = fieldExp != nullObject;
+			_ = operand != nullObject;
 
-			var hoisted_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-			((InvokerBase)hoisted_0).Invoke(default, fieldExp, nullObject);
-			((InvokerBase)hoisted_0).Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+			((InvokerBase)invoker).Invoke(default, operand, nullObject);
+			((InvokerBase)invoker).Invoke(default);
 
 		}
 	}
