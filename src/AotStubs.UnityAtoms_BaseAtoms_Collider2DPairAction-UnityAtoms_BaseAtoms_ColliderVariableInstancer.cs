@@ -34,14 +34,14 @@ namespace Ludiq.Generated.Aot
             // reuse shared reference-type code for it. This constructor call is what makes this
             // exact instantiation exist in the build, so keep its type arguments the same as the
             // operator's signature.
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling Invoke with both operands pulls in the typed two-argument path alongside the
             // constructor. Constructing the invoker alone would not reference it.
-            gt_res.Invoke(null, a, b);
+            invoker.Invoke(null, a, b);
             // The Invoke overload that takes only the target is a separate method from the
             // two-operand one. It is referenced here too so that neither call form is missing when
             // reflection reaches it at run time.
-            gt_res.Invoke(null);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEvent_op_Equality()
@@ -58,9 +58,9 @@ namespace Ludiq.Generated.Aot
             // This is the same closed invoker type as in the inequality stub. Repeating it in
             // every stub keeps each stub self-contained, so no stub depends on another one's body
             // for this instantiation.
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEvent_op_Implicit()
@@ -73,11 +73,11 @@ namespace Ludiq.Generated.Aot
             // This invoker has two type arguments, one operand plus the bool result. It is
             // therefore a different generic instantiation from the two-operand invokers, and it
             // needs its own reference to be compiled.
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Passing the single operand references the one-argument Invoke path that matches this
             // invoker's arity.
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEvent_op_Inequality()
@@ -85,9 +85,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventInstancer_op_Equality()
@@ -95,18 +95,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventInstancer_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventInstancer_op_Inequality()
@@ -114,9 +114,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventReferenceListener_op_Equality()
@@ -124,18 +124,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventReferenceListener_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DPairEventReferenceListener_op_Inequality()
@@ -143,9 +143,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DValueList_op_Equality()
@@ -153,18 +153,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DValueList_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DValueList_op_Inequality()
@@ -172,9 +172,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariable_op_Equality()
@@ -182,18 +182,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariable_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariable_op_Inequality()
@@ -201,9 +201,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariableInstancer_op_Equality()
@@ -211,18 +211,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariableInstancer_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_Collider2DVariableInstancer_op_Inequality()
@@ -230,9 +230,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This group of stubs repeats the same three operators under another family of names.
@@ -245,18 +245,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderAction_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderAction_op_Inequality()
@@ -264,9 +264,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderColliderFunction_op_Equality()
@@ -274,18 +274,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderColliderFunction_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderColliderFunction_op_Inequality()
@@ -293,9 +293,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderConstant_op_Equality()
@@ -303,18 +303,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderConstant_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderConstant_op_Inequality()
@@ -322,9 +322,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEvent_op_Equality()
@@ -332,18 +332,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEvent_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEvent_op_Inequality()
@@ -351,9 +351,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventInstancer_op_Equality()
@@ -361,18 +361,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventInstancer_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventInstancer_op_Inequality()
@@ -380,9 +380,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventReferenceListener_op_Equality()
@@ -390,18 +390,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventReferenceListener_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderEventReferenceListener_op_Inequality()
@@ -409,9 +409,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairAction_op_Equality()
@@ -419,18 +419,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairAction_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairAction_op_Inequality()
@@ -438,9 +438,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEvent_op_Equality()
@@ -448,18 +448,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEvent_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEvent_op_Inequality()
@@ -467,9 +467,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventInstancer_op_Equality()
@@ -477,18 +477,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventInstancer_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventInstancer_op_Inequality()
@@ -496,9 +496,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventReferenceListener_op_Equality()
@@ -506,18 +506,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventReferenceListener_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderPairEventReferenceListener_op_Inequality()
@@ -525,9 +525,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderValueList_op_Equality()
@@ -535,18 +535,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderValueList_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderValueList_op_Inequality()
@@ -554,9 +554,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariable_op_Equality()
@@ -564,18 +564,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariable_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariable_op_Inequality()
@@ -583,9 +583,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariableInstancer_op_Equality()
@@ -593,18 +593,18 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a == b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariableInstancer_op_Implicit()
         {
             UnityEngine.Object a = default;
             var res = (bool)a;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityAtoms_BaseAtoms_ColliderVariableInstancer_op_Inequality()
@@ -612,9 +612,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var res = a != b;
-            var gt_res = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gt_res.Invoke(null, a, b);
-            gt_res.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
     }
 }
