@@ -27,11 +27,11 @@ namespace Ludiq.Generated.Aot
 			// The type arguments mirror the operator's signature: two UnityEngine.Object operands
 			// and a Boolean result. Changing either operand type or the result type would produce
 			// a different closed generic type from the one this stub keeps.
-			var _S_T31315 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			// Both the argument-taking Invoke and the parameterless overload are called, so
 			// neither is removed from the build.
-			_S_T31315.Invoke(null, b, b1);
-			_S_T31315.Invoke(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -42,9 +42,9 @@ namespace Ludiq.Generated.Aot
 			// Under Unity's overloaded ==, two null operands compare equal, so b2 is true here.
 			bool b2 = b == b1;
 			
-			var _S_T31348 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31348.Invoke(null, b, b1);
-			_S_T31348.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -58,9 +58,9 @@ namespace Ludiq.Generated.Aot
 			// A single UnityEngine.Object operand and a Boolean result match the implicit
 			// conversion to bool. This is a different closed generic type from the two-operand
 			// invoker used for the comparisons.
-			var _S_T31349 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31349.Invoke(null, b);
-			_S_T31349.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -70,9 +70,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31352 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31352.Invoke(null, b, b1);
-			_S_T31352.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -82,9 +82,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31472 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31472.Invoke(null, b, b1);
-			_S_T31472.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -93,9 +93,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31473 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31473.Invoke(null, b);
-			_S_T31473.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -105,9 +105,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31475 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31475.Invoke(null, b, b1);
-			_S_T31475.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -120,9 +120,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31578 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31578.Invoke(null, b, b1);
-			_S_T31578.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -131,9 +131,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31579 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31579.Invoke(null, b);
-			_S_T31579.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -143,9 +143,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31581 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31581.Invoke(null, b, b1);
-			_S_T31581.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -155,9 +155,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31584 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31584.Invoke(null, b, b1);
-			_S_T31584.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -166,9 +166,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31585 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31585.Invoke(null, b);
-			_S_T31585.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -178,9 +178,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31587 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31587.Invoke(null, b, b1);
-			_S_T31587.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -190,9 +190,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31591 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31591.Invoke(null, b, b1);
-			_S_T31591.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -201,9 +201,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31592 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31592.Invoke(null, b);
-			_S_T31592.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -213,9 +213,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31594 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31594.Invoke(null, b, b1);
-			_S_T31594.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -225,9 +225,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31595 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31595.Invoke(null, b, b1);
-			_S_T31595.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -236,9 +236,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31596 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31596.Invoke(null, b);
-			_S_T31596.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -248,9 +248,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31598 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31598.Invoke(null, b, b1);
-			_S_T31598.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -260,9 +260,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31600 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31600.Invoke(null, b, b1);
-			_S_T31600.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -271,9 +271,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31601 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31601.Invoke(null, b);
-			_S_T31601.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -283,9 +283,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31603 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31603.Invoke(null, b, b1);
-			_S_T31603.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -297,8 +297,8 @@ namespace Ludiq.Generated.Aot
 			
 			// StaticPropertyAccessor takes Single as its type argument, matching the float
 			// property type. The same closed type is shared by all three Time stubs.
-			var _S_T31606 = new StaticPropertyAccessor<Single>(null);
-			_S_T31606.GetValue(null);
+			var accessor = new StaticPropertyAccessor<Single>(null);
+			accessor.GetValue(null);
 		}
 		
 		[Preserve]
@@ -312,11 +312,11 @@ namespace Ludiq.Generated.Aot
 			// change the scale.
 			UnityEngine.Time.timeScale = 0f;
 			
-			var _S_T31609 = new StaticPropertyAccessor<Single>(null);
-			_S_T31609.GetValue(null);
+			var accessor = new StaticPropertyAccessor<Single>(null);
+			accessor.GetValue(null);
 			// SetValue with 0f would have the same pausing effect as the direct assignment above
 			// if run. It keeps the accessor's setter path in the build.
-			_S_T31609.SetValue(null, 0f);
+			accessor.SetValue(null, 0f);
 		}
 		
 		[Preserve]
@@ -326,8 +326,8 @@ namespace Ludiq.Generated.Aot
 			// keeping.
 			float f = UnityEngine.Time.unscaledTime;
 			
-			var _S_T31616 = new StaticPropertyAccessor<Single>(null);
-			_S_T31616.GetValue(null);
+			var accessor = new StaticPropertyAccessor<Single>(null);
+			accessor.GetValue(null);
 		}
 		
 		[Preserve]
@@ -340,9 +340,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31831 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31831.Invoke(null, b, b1);
-			_S_T31831.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -353,9 +353,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31832 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31832.Invoke(null, b);
-			_S_T31832.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -365,9 +365,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31834 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31834.Invoke(null, b, b1);
-			_S_T31834.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -377,9 +377,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31838 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31838.Invoke(null, b, b1);
-			_S_T31838.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -388,9 +388,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31839 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31839.Invoke(null, b);
-			_S_T31839.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -400,9 +400,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31841 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31841.Invoke(null, b, b1);
-			_S_T31841.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -412,9 +412,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31845 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31845.Invoke(null, b, b1);
-			_S_T31845.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -423,9 +423,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31846 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31846.Invoke(null, b);
-			_S_T31846.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -435,9 +435,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31848 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31848.Invoke(null, b, b1);
-			_S_T31848.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -447,9 +447,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31851 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31851.Invoke(null, b, b1);
-			_S_T31851.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -458,9 +458,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31852 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31852.Invoke(null, b);
-			_S_T31852.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -470,9 +470,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31854 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31854.Invoke(null, b, b1);
-			_S_T31854.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -482,9 +482,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31856 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31856.Invoke(null, b, b1);
-			_S_T31856.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -493,9 +493,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31857 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31857.Invoke(null, b);
-			_S_T31857.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -505,9 +505,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31859 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31859.Invoke(null, b, b1);
-			_S_T31859.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -517,9 +517,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31861 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31861.Invoke(null, b, b1);
-			_S_T31861.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -528,9 +528,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31862 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31862.Invoke(null, b);
-			_S_T31862.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -540,9 +540,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31864 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31864.Invoke(null, b, b1);
-			_S_T31864.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -552,9 +552,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31866 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31866.Invoke(null, b, b1);
-			_S_T31866.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -563,9 +563,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31867 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31867.Invoke(null, b);
-			_S_T31867.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -575,9 +575,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31869 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31869.Invoke(null, b, b1);
-			_S_T31869.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -587,9 +587,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31870 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31870.Invoke(null, b, b1);
-			_S_T31870.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -598,9 +598,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31871 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31871.Invoke(null, b);
-			_S_T31871.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -610,9 +610,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31873 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31873.Invoke(null, b, b1);
-			_S_T31873.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -622,9 +622,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31875 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31875.Invoke(null, b, b1);
-			_S_T31875.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -633,9 +633,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31876 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31876.Invoke(null, b);
-			_S_T31876.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -645,9 +645,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31878 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31878.Invoke(null, b, b1);
-			_S_T31878.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -657,9 +657,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31880 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31880.Invoke(null, b, b1);
-			_S_T31880.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -668,9 +668,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31881 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31881.Invoke(null, b);
-			_S_T31881.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -680,9 +680,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31883 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31883.Invoke(null, b, b1);
-			_S_T31883.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -692,9 +692,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31886 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31886.Invoke(null, b, b1);
-			_S_T31886.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -703,9 +703,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31887 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31887.Invoke(null, b);
-			_S_T31887.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -715,9 +715,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31889 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31889.Invoke(null, b, b1);
-			_S_T31889.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -727,9 +727,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b == b1;
 			
-			var _S_T31891 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31891.Invoke(null, b, b1);
-			_S_T31891.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -738,9 +738,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default;
 			bool b1 = (bool) b;
 			
-			var _S_T31892 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			_S_T31892.Invoke(null, b);
-			_S_T31892.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b);
+			invoker.Invoke(null);
 		}
 		
 		[Preserve]
@@ -750,9 +750,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b1 = default;
 			bool b2 = b != b1;
 			
-			var _S_T31894 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			_S_T31894.Invoke(null, b, b1);
-			_S_T31894.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, b, b1);
+			invoker.Invoke(null);
 		}
 	}
 }
